@@ -91,12 +91,12 @@ namespace _6genSeedSearch
                 // 計算中に待たされるパターンがあるので、処理を挟み込む
                 if ((UInt32)InitSeedSearch.STATE.RECALC_REQUEST == *(UInt32*)((Byte*)InitSeedPtr.ToPointer() + 4))
                 {
-                    // The state is reset to NONE only after the synchronous Invoke has written
-                    // both fields, so each request is answered exactly once.
-                    var rslt = initSeedSearch.Recalc(*(UInt32*)(Byte*)InitSeedPtr.ToPointer());
+                    // The state is reset to NONE only after the synchronous Invoke has added
+                    // the row, so each request is answered exactly once.
+                    UInt32 seed = *(UInt32*)(Byte*)InitSeedPtr.ToPointer();
+                    var rslt = initSeedSearch.Recalc(seed);
                     this.Invoke((Action)(() => {
-                        INITSEED_MIN2.Text = rslt.Item1.ToString();
-                        INITSEED_MAX2.Text = rslt.Item2.ToString();
+                        INITSEED_DGV.Rows.Add(seed.ToString("X8"), rslt.Item1, rslt.Item2);
                     }));
                     *(UInt32*)((Byte*)InitSeedPtr.ToPointer() + 4) = (UInt32)InitSeedSearch.STATE.NONE;
                 }
@@ -388,7 +388,7 @@ namespace _6genSeedSearch
                                     SYOKI_CALC_CANCEL = true;
                                     return;
                                 }
-                                SYOKI_DGV.Rows.Add((initSeed + (uint)sss).ToString("X8"), j - 5);
+                                SYOKI_DGV.Rows.Add((initSeed + (uint)sss).ToString("X8"), j - 7);
                                 // Only the call that reaches exactly 1000 rows shows the message.
                                 if (SYOKI_DGV.RowCount >= 1000)
                                 {

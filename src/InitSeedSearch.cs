@@ -63,7 +63,7 @@ namespace _6genSeedSearch
         public unsafe void Calc()
         {
             int proc = Environment.ProcessorCount;
-            Parallel.For(0, proc, new ParallelOptions { MaxDegreeOfParallelism = proc }, t =>
+            Parallel.For(0, proc, t =>
             {
                 var mt = new _5genSearch.MT19937(0);
                 uint[] rnd = new uint[Math.Max(max1, max2) + 8];
@@ -75,7 +75,7 @@ namespace _6genSeedSearch
                         return;
                     }
                     var found = Find(mt, (uint)seed, rnd);
-                    if (found.Item1 >= 0 && found.Item2 >= 0)
+                    if (found.Item2 >= 0)
                     {
                         // 見つかったseedを流し込んで、MainForm側の処理を待つ (一度に1件)
                         lock (hitLock)

@@ -350,7 +350,7 @@ namespace _6genSeedSearch
                     mt[sss].Next(63);
                     mt[sss].Next(rangeMin);
                     // 外周を走査し、そのあと内周を走査する
-                    for (uint j = rangeMin; j < rangeMax + 6; j++)
+                    for (uint j = rangeMin; j < rangeMax + 8; j++)
                     {
                         if (SYOKI_CALC_CANCEL)
                         {
@@ -406,7 +406,8 @@ namespace _6genSeedSearch
                         mt[sss].Init(i);
                         mt[sss].Next(63);
                         mt[sss].Next(rangeMin);
-                        for (uint j = rangeMin; j < rangeMax + 6; j++)
+                        Array.Clear(rndBuf[sss], 0, 8);
+                        for (uint j = rangeMin; j < rangeMax + 8; j++)
                         {
                             if (SYOKI_CALC_CANCEL)
                             {

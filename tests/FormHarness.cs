@@ -122,7 +122,7 @@ namespace _6genSeedSearch.Tests
             };
             timer.Start();
             Click(name);
-            Wait(() => text != null, 2);
+            Wait(() => text != null);
             timer.Stop();
             timer.Dispose();
             return text;

@@ -62,6 +62,22 @@ namespace _6genSeedSearch.Tests
                 // The seed is a worker's own start seed, then one a worker reaches after its start.
                 Assert.Equal("12345678 450", FirstRow(ui, 0x12345678));
                 Assert.Equal("12345678 450", FirstRow(ui, 0x12345678u - (uint)Environment.ProcessorCount));
+                // A creature at the range's max is listed.
+                ui.Set("SYOKI_RANGE_MIN", 450);
+                ui.Set("SYOKI_RANGE_MAX", 450);
+                Assert.Equal("12345678 450", FirstRow(ui, 0x12345678));
+
+                // With H alone fixed many seeds hit; none is listed outside the range.
+                foreach (var stat in "ABCDS")
+                {
+                    ui.Set("SYOKI_" + stat + "_MIN", 0);
+                    ui.Set("SYOKI_" + stat + "_MAX", 31);
+                }
+                ui.Set("SYOKI_RANGE_MAX", 460);
+                // The search stops itself at 1,000 rows.
+                Assert.Equal("検索結果が1,000件を超えた為、検索を終了します", ui.ClickForMessage("SYOKI_CALC"));
+                Assert.True(ui.Wait(() => ui.Get<Button>("SYOKI_CALC").Enabled));
+                Assert.All(ui.Rows("SYOKI_DGV"), row => Assert.InRange(uint.Parse(row.Split(' ')[1]), 450u, 460u));
             });
         }
 

@@ -398,9 +398,9 @@ namespace _6genSeedSearch
                             }));
                         }
                     }
-                    // Each worker steps by proc from its own seed. It stops when the 32-bit value
-                    // wraps back to that seed.
-                    for (uint i = initSeed + (uint)sss + (uint)proc; i != initSeed + (uint)sss; i += (uint)proc)
+                    // Each worker steps by proc from its own seed. It stops when the offset from
+                    // initSeed wraps past 2^32, so the workers' seeds never overlap.
+                    for (uint i = initSeed + (uint)sss + (uint)proc; i - initSeed >= (uint)proc; i += (uint)proc)
                     {
                         // rangeMin附近まで飛ばす
                         mt[sss].Init(i);

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
+using System.Globalization;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
@@ -250,7 +251,7 @@ namespace _6genSeedSearch
                         return;
                     }
                     int iNum = 0;
-                    if (!int.TryParse(inputStatus[i], out iNum))
+                    if (!int.TryParse(inputStatus[i], NumberStyles.None, null, out iNum))
                     {
                         MessageBox.Show("入力内容が不正です");
                         return;

@@ -80,12 +80,12 @@ namespace _6genSeedSearch
                         // 見つかったseedを流し込んで、MainForm側の処理を待つ (一度に1件)
                         lock (hitLock)
                         {
-                            if (State == (uint)STATE.CANCEL_REQUEST)
+                            *(uint*)ptr.ToPointer() = (uint)seed;
+                            // NONEの時だけ要求を出す (キャンセルを上書きしない)
+                            if (Interlocked.CompareExchange(ref *(int*)((byte*)ptr.ToPointer() + 4), (int)STATE.RECALC_REQUEST, (int)STATE.NONE) != (int)STATE.NONE)
                             {
                                 return;
                             }
-                            *(uint*)ptr.ToPointer() = (uint)seed;
-                            State = (uint)STATE.RECALC_REQUEST;
                             while (State == (uint)STATE.RECALC_REQUEST)
                             {
                                 Thread.Sleep(1);

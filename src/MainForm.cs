@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.ComponentModel;
 using System.Globalization;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
@@ -93,13 +94,14 @@ namespace _6genSeedSearch
                 if ((UInt32)InitSeedSearch.STATE.RECALC_REQUEST == *(UInt32*)((Byte*)InitSeedPtr.ToPointer() + 4))
                 {
                     // The state is reset to NONE only after the synchronous Invoke has added
-                    // the row, so each request is answered exactly once.
+                    // the row, so each request is answered exactly once. A cancel code written
+                    // meanwhile is kept.
                     UInt32 seed = *(UInt32*)(Byte*)InitSeedPtr.ToPointer();
                     var rslt = initSeedSearch.Recalc(seed);
                     this.Invoke((Action)(() => {
                         INITSEED_DGV.Rows.Add(seed.ToString("X8"), rslt.Item1, rslt.Item2);
                     }));
-                    *(UInt32*)((Byte*)InitSeedPtr.ToPointer() + 4) = (UInt32)InitSeedSearch.STATE.NONE;
+                    Interlocked.CompareExchange(ref *(Int32*)((Byte*)InitSeedPtr.ToPointer() + 4), (Int32)InitSeedSearch.STATE.NONE, (Int32)InitSeedSearch.STATE.RECALC_REQUEST);
                 }
 
                 // /2^32の計算をスレッド数分すると59.6hだが

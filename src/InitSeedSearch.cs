@@ -53,7 +53,6 @@ namespace _6genSeedSearch
         private unsafe uint State
         {
             get { return Volatile.Read(ref *(uint*)((byte*)ptr.ToPointer() + 4)); }
-            set { Volatile.Write(ref *(uint*)((byte*)ptr.ToPointer() + 4), value); }
         }
 
         /// <summary>

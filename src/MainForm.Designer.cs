@@ -521,7 +521,7 @@ namespace _6genSeedSearch
             this.toolTip1.SetToolTip(this.SYOKI_UP_NUM, resources.GetString("SYOKI_UP_NUM.ToolTip"));
             this.SYOKI_UP_NUM.Visible = false;
             this.SYOKI_UP_NUM.TextChanged += new System.EventHandler(this.SYOKI_UP_NUM_TextChanged);
-            this.SYOKI_UP_NUM.Leave += new System.EventHandler(this.ToolTipBufFix);
+            this.SYOKI_UP_NUM.Leave += new System.EventHandler(this.ToolTipBugFix);
             // 
             // label22
             // 

@@ -53,7 +53,7 @@ namespace _6genSeedSearch
         /// <summary>
         /// ToolTipバグ対策
         /// </summary>
-        private void ToolTipBufFix(object sender, EventArgs e)
+        private void ToolTipBugFix(object sender, EventArgs e)
         {
             toolTip1.Active = false;
             toolTip1.Active = true;
@@ -279,9 +279,9 @@ namespace _6genSeedSearch
                         zissuu[idx] += uint.Parse(inputStatus[(int)i][idx].ToString());
                     }
                     // レベルはi+1分上昇する
-                    uint newLelvel = SYOKI_LEVEL.ValueInt + i + 1;
+                    uint newLevel = SYOKI_LEVEL.ValueInt + i + 1;
 
-                    var newRange = Pokemon.CalcIVsRange(monsName, zissuu, newLelvel, (Nature)nature);
+                    var newRange = Pokemon.CalcIVsRange(monsName, zissuu, newLevel, (Nature)nature);
                     for (int idx = 0; idx < 6; idx++)
                     {
                         // The new range is intersected with the running one. Disagreeing lines can

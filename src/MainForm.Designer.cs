@@ -414,7 +414,7 @@ namespace _6genSeedSearch
             this.SYOKI_KOTAI.TabStop = true;
             this.SYOKI_KOTAI.Text = "個体値";
             this.SYOKI_KOTAI.UseVisualStyleBackColor = true;
-            this.SYOKI_KOTAI.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.SYOKI_KOTAI.CheckedChanged += new System.EventHandler(this.SYOKI_KOTAI_CheckedChanged);
             // 
             // SYOKI_CALC
             // 

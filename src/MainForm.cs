@@ -347,11 +347,11 @@ namespace _6genSeedSearch
 
                 // グリッド範囲を作成して、そこから割り振ると1マス目以外とびとびになってしまうので
                 // クソだけど三重ループする
-                Parallel.For(0, proc, (sss) => {
+                Parallel.For(0, proc, (worker) => {
                     // rangeMin附近まで飛ばす
-                    mt[sss].Init(initSeed + (uint)sss);
-                    mt[sss].Next(63);
-                    mt[sss].Next(rangeMin);
+                    mt[worker].Init(initSeed + (uint)worker);
+                    mt[worker].Next(63);
+                    mt[worker].Next(rangeMin);
                     // 外周を走査し、そのあと内周を走査する
                     for (uint j = rangeMin; j < rangeMax + 8; j++)
                     {
@@ -361,26 +361,26 @@ namespace _6genSeedSearch
                         }
                         // rnd takes the top 5 bits (0..31) as an IV. nat maps the same draw to
                         // 0..24, for example 0x80000000 gives rnd 16 and nat 12.
-                        uint rnd32 = mt[sss].Next(1);
+                        uint rnd32 = mt[worker].Next(1);
                         uint rnd = rnd32 >> 27;
                         uint nat = (uint)((rnd32 * 25UL) >> 32);
-                        for (int seriIdx = 0; seriIdx < 6; seriIdx++)
+                        for (int statIdx = 0; statIdx < 6; statIdx++)
                         {
-                            if (ivsMax[seriIdx] >= rnd && ivsMin[seriIdx] <= rnd)
+                            if (ivsMax[statIdx] >= rnd && ivsMin[statIdx] <= rnd)
                             {
                                 // The +7 equals -1 modulo 8 and keeps the index non-negative. Stat
                                 // s at draw k goes to slot (k-s-1)&7. So a slot collects its H..S
                                 // tests from six consecutive draws.
-                                rndBuf[sss][((7 + (j - rangeMin)) - seriIdx) & 7] |= 1 << seriIdx;
+                                rndBuf[worker][((7 + (j - rangeMin)) - statIdx) & 7] |= 1 << statIdx;
                             }
                             else
                             {
-                                rndBuf[sss][((7 + (j - rangeMin)) - seriIdx) & 7] = 0;
+                                rndBuf[worker][((7 + (j - rangeMin)) - statIdx) & 7] = 0;
                             }
                         }
 
                         // 一致したら、seedを計算してDataGridに流しこむ
-                        if (rndBuf[sss][(j - rangeMin) & 7] == 0b111111 && nat == nature)
+                        if (rndBuf[worker][(j - rangeMin) & 7] == 0b111111 && nat == nature)
                         {
                             if (SYOKI_CALC_CANCEL) return;
                             this.Invoke((Action)(() => {
@@ -391,7 +391,7 @@ namespace _6genSeedSearch
                                     SYOKI_CALC_CANCEL = true;
                                     return;
                                 }
-                                SYOKI_DGV.Rows.Add((initSeed + (uint)sss).ToString("X8"), j - 7);
+                                SYOKI_DGV.Rows.Add((initSeed + (uint)worker).ToString("X8"), j - 7);
                                 // Only the call that reaches exactly 1000 rows shows the message.
                                 if (SYOKI_DGV.RowCount >= 1000)
                                 {
@@ -403,36 +403,36 @@ namespace _6genSeedSearch
                     }
                     // Each worker steps by proc from its own seed. It stops when the offset from
                     // initSeed wraps past 2^32, so the workers' seeds never overlap.
-                    for (uint i = initSeed + (uint)sss + (uint)proc; i - initSeed >= (uint)proc; i += (uint)proc)
+                    for (uint i = initSeed + (uint)worker + (uint)proc; i - initSeed >= (uint)proc; i += (uint)proc)
                     {
                         // rangeMin附近まで飛ばす
-                        mt[sss].Init(i);
-                        mt[sss].Next(63);
-                        mt[sss].Next(rangeMin);
-                        Array.Clear(rndBuf[sss], 0, 8);
+                        mt[worker].Init(i);
+                        mt[worker].Next(63);
+                        mt[worker].Next(rangeMin);
+                        Array.Clear(rndBuf[worker], 0, 8);
                         for (uint j = rangeMin; j < rangeMax + 8; j++)
                         {
                             if (SYOKI_CALC_CANCEL)
                             {
                                 return;
                             }
-                            uint rnd32 = mt[sss].Next(1);
+                            uint rnd32 = mt[worker].Next(1);
                             uint rnd = rnd32 >> 27;
                             uint nat = (uint)((rnd32 * 25UL) >> 32);
-                            for (int seriIdx = 0; seriIdx < 6; seriIdx++)
+                            for (int statIdx = 0; statIdx < 6; statIdx++)
                             {
-                                if (ivsMax[seriIdx] >= rnd && ivsMin[seriIdx] <= rnd)
+                                if (ivsMax[statIdx] >= rnd && ivsMin[statIdx] <= rnd)
                                 {
-                                    rndBuf[sss][((7 + (j - rangeMin)) - seriIdx) & 7] |= 1 << seriIdx;
+                                    rndBuf[worker][((7 + (j - rangeMin)) - statIdx) & 7] |= 1 << statIdx;
                                 }
                                 else
                                 {
-                                    rndBuf[sss][((7 + (j - rangeMin)) - seriIdx) & 7] = 0;
+                                    rndBuf[worker][((7 + (j - rangeMin)) - statIdx) & 7] = 0;
                                 }
                             }
 
                             // 一致したらそのタイミングでDataGridに流しこむ
-                            if (rndBuf[sss][(j - rangeMin) & 7] == 0b111111 && nat == nature)
+                            if (rndBuf[worker][(j - rangeMin) & 7] == 0b111111 && nat == nature)
                             {
                                 if (SYOKI_CALC_CANCEL)
                                 {
@@ -481,7 +481,7 @@ namespace _6genSeedSearch
 
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void SYOKI_KOTAI_CheckedChanged(object sender, EventArgs e)
         {
             // This handler is bound only to SYOKI_KOTAI. Checking the other radio button unchecks
             // it, which fires this handler too.

@@ -96,7 +96,7 @@ namespace _6genSeedSearch
                     // The state is reset to NONE only after the synchronous Invoke has added
                     // the row, so each request is answered exactly once. A cancel code written
                     // meanwhile is kept.
-                    UInt32 seed = *(UInt32*)(Byte*)InitSeedPtr.ToPointer();
+                    UInt32 seed = *(UInt32*)InitSeedPtr.ToPointer();
                     var rslt = initSeedSearch.Recalc(seed);
                     this.Invoke((Action)(() => {
                         INITSEED_DGV.Rows.Add(seed.ToString("X8"), rslt.Item1, rslt.Item2);
@@ -116,7 +116,7 @@ namespace _6genSeedSearch
                 // This maps the total count to 0..1000, the progress bar's Maximum. For example, a
                 // total of 2^31 gives 2^31*1000/2^32 = 500.
                 sum *= 1000;
-                sum /= (UInt64)0x1_0000_0000;
+                sum /= 0x1_0000_0000;
                 // The UI is only invoked when the value changes, so the tight polling loop does
                 // not flood the UI thread.
                 if (beforeSum != sum)
@@ -568,7 +568,6 @@ namespace _6genSeedSearch
             // All IVs are 31 when the boxes are prefilled.
             uint[] ivs = new uint[] { 31, 31, 31, 31, 31, 31 };
 
-            var data = Pokemon.GetBase(pokeName);
             var stats = Pokemon.GetStats(pokeName, level, nature, ivs);
             SYOKI_ZH.ValueInt = stats[0];
             SYOKI_ZA.ValueInt = stats[1];
@@ -598,7 +597,6 @@ namespace _6genSeedSearch
                 Nature nature = Util.GetNature(SYOKI_NATURE.Text);
                 uint[] ivs = new uint[] { 31, 31, 31, 31, 31, 31 };
 
-                var data = Pokemon.GetBase(pokeName);
                 var stats = Pokemon.GetStats(pokeName, level, nature, ivs);
                 SYOKI_ZH.ValueInt = stats[0];
                 SYOKI_ZA.ValueInt = stats[1];
@@ -620,7 +618,6 @@ namespace _6genSeedSearch
                 Nature nature = Util.GetNature(SYOKI_NATURE.Text);
                 uint[] ivs = new uint[] { 31, 31, 31, 31, 31, 31 };
 
-                var data = Pokemon.GetBase(pokeName);
                 var stats = Pokemon.GetStats(pokeName, level, nature, ivs);
                 SYOKI_ZH.ValueInt = stats[0];
                 SYOKI_ZA.ValueInt = stats[1];
